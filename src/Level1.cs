@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace GameProject
@@ -43,18 +42,15 @@ namespace GameProject
             MyProject.Forms.Directions.Show();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         private void Level1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            int response = 0;
             // Only a close started by the user asks; the close raised by Application.Exit has
             // another reason, so Yes does not prompt twice.
             if (e.CloseReason == CloseReason.UserClosing)
-
             {
-                response = (int)MessageBox.Show("Are you sure that you want to exit?", MyProject.Application.Info.Title, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult response = MessageBox.Show("Are you sure that you want to exit?", MyProject.Application.Info.Title, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
-                if (response == (int)DialogResult.Yes)
+                if (response == DialogResult.Yes)
                     Application.Exit();
                 else
                 {
