@@ -10,6 +10,6 @@ namespace GameProject
         /// <summary>
         /// Rnd is in [0, 1), so results run 1 through 6.
         /// </summary>
-        public static int RollDice() => (int)Math.Round(Math.Floor(Microsoft.VisualBasic.VBMath.Rnd() * 6f) + 1d);
+        public static int RollDice() => (int)Math.Floor(Microsoft.VisualBasic.VBMath.Rnd() * 6) + 1;
     }
 }
