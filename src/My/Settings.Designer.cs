@@ -32,7 +32,7 @@ namespace GameProject.My
 
         private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings())));
 
-        private static object addedHandlerLockObject = global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -50,24 +50,13 @@ namespace GameProject.My
             {
                 if (!addedHandler)
                 {
-                    object obj = addedHandlerLockObject;
-
-                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-
-                    bool obj2 = false;
-                    try
+                    lock (addedHandlerLockObject)
                     {
-                        global::System.Threading.Monitor.Enter(obj, ref obj2);
                         if (!addedHandler)
                         {
                             MyProject.Application.Shutdown += new Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(AutoSaveSettings);
                             addedHandler = true;
                         }
-                    }
-                    finally
-                    {
-                        if (obj2)
-                            global::System.Threading.Monitor.Exit(obj);
                     }
                 }
                 return defaultInstance;
