@@ -122,15 +122,14 @@ namespace GameProject
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = lblDirections_Click;
                 if (_lblDirections != null)
                 {
-                    _lblDirections.Click -= value1;
+                    _lblDirections.Click -= lblDirections_Click;
                 }
                 _lblDirections = value;
                 if (_lblDirections != null)
                 {
-                    _lblDirections.Click += value1;
+                    _lblDirections.Click += lblDirections_Click;
                 }
             }
         }
@@ -148,15 +147,14 @@ namespace GameProject
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = lblAbout_Click;
                 if (_lblAbout != null)
                 {
-                    _lblAbout.Click -= value1;
+                    _lblAbout.Click -= lblAbout_Click;
                 }
                 _lblAbout = value;
                 if (_lblAbout != null)
                 {
-                    _lblAbout.Click += value1;
+                    _lblAbout.Click += lblAbout_Click;
                 }
             }
         }

@@ -78,15 +78,14 @@ namespace GameProject
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = picSplash_Click;
                 if (_picSplash != null)
                 {
-                    _picSplash.Click -= value1;
+                    _picSplash.Click -= picSplash_Click;
                 }
                 _picSplash = value;
                 if (_picSplash != null)
                 {
-                    _picSplash.Click += value1;
+                    _picSplash.Click += picSplash_Click;
                 }
             }
         }
@@ -104,15 +103,14 @@ namespace GameProject
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = lblTitle_Click;
                 if (_lblTitle != null)
                 {
-                    _lblTitle.Click -= value1;
+                    _lblTitle.Click -= lblTitle_Click;
                 }
                 _lblTitle = value;
                 if (_lblTitle != null)
                 {
-                    _lblTitle.Click += value1;
+                    _lblTitle.Click += lblTitle_Click;
                 }
             }
         }
